@@ -6,7 +6,7 @@ namespace VZTESTREST
     /// Exposes two GET operations that rebuild their arguments into a SOAP envelope and relay it to
     /// the reader's local endpoint, returning the raw SOAP response text unchanged.
     /// </summary>
-    [System.ServiceModel.ServiceContract]
+    [System.ServiceModel.ServiceContract(Name = "IVZLoop")]
     public class VZLoop
     {
 
@@ -22,8 +22,8 @@ namespace VZTESTREST
                 "http://localhost:10500/Pyxvital.exe/soap/IPyxvital");
 
             // Get the data to be sent  
-            System.Text.ASCIIEncoding ascii =
-                new System.Text.ASCIIEncoding();
+            System.Text.UTF8Encoding utf8 =
+                new System.Text.UTF8Encoding();
 
             // The envelope is built by hand, so element names, the urn namespace and the parameter
             // order must match what the endpoint expects; nothing here validates them.
@@ -48,9 +48,7 @@ namespace VZTESTREST
             msg += "</NS1:SSV_Command>";
             msg += "</SOAP-ENV:Body>";
             msg += "</SOAP-ENV:Envelope>";
-            // ASCII encoding replaces any non-ASCII character with '?', so accented text in the
-            // command reaches the endpoint altered even though the header says utf-8.
-            byte[] postBytes = ascii.GetBytes(msg);
+            byte[] postBytes = utf8.GetBytes(msg);
             // Set the content type of the data being posted to XML  
             request.Method = "POST";
             // ContentLength must be the byte count of postBytes, not the string length, or the
@@ -71,11 +69,13 @@ namespace VZTESTREST
             response =
                 (System.Net.HttpWebResponse)request.GetResponse();
 
-            // Neither the reader nor the response is disposed, so the connection is freed only
-            // when they are collected.
-            string responseText = new System.IO.StreamReader(
-                response.GetResponseStream()).ReadToEnd();
-            return responseText;
+            using (response)
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(
+                response.GetResponseStream()))
+            {
+                string responseText = reader.ReadToEnd();
+                return responseText;
+            }
 
 
         }
@@ -92,8 +92,8 @@ namespace VZTESTREST
                 "http://localhost:10500/Pyxvital.exe/soap/IPyxvital");
 
             // Get the data to be sent  
-            System.Text.ASCIIEncoding ascii =
-                new System.Text.ASCIIEncoding();
+            System.Text.UTF8Encoding utf8 =
+                new System.Text.UTF8Encoding();
 
             string msg = "<?xml version=\"1.0\"?>";
             msg += "<SOAP-ENV:Envelope " +
@@ -115,7 +115,7 @@ namespace VZTESTREST
             msg += "</NS1:SSV_Read>";
             msg += "</SOAP-ENV:Body>";
             msg += "</SOAP-ENV:Envelope>";
-            byte[] postBytes = ascii.GetBytes(msg);
+            byte[] postBytes = utf8.GetBytes(msg);
             // Set the content type of the data being posted to XML  
             request.Method = "POST";
             request.ContentType = "text/xml; charset=utf-8";
@@ -131,11 +131,32 @@ namespace VZTESTREST
             response =
                 (System.Net.HttpWebResponse)request.GetResponse();
 
-            string responseText = new System.IO.StreamReader(
-                response.GetResponseStream()).ReadToEnd();
-            return responseText;
+            using (response)
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(
+                response.GetResponseStream()))
+            {
+                string responseText = reader.ReadToEnd();
+                return responseText;
+            }
 
 
+        }
+    }
+
+    public class Program
+    {
+        static void Main()
+        {
+            using (System.ServiceModel.ServiceHost host = new System.ServiceModel.ServiceHost(
+                typeof(VZLoop), new System.Uri("http://localhost:8000/")))
+            {
+                host.AddServiceEndpoint(typeof(VZLoop), new System.ServiceModel.WebHttpBinding(), "rest")
+                    .Behaviors.Add(new System.ServiceModel.Description.WebHttpBehavior());
+                host.AddServiceEndpoint(typeof(VZLoop), new System.ServiceModel.BasicHttpBinding(), "soap");
+                host.Open();
+                System.Console.WriteLine("VZLoop listens at http://localhost:8000/rest and http://localhost:8000/soap; press Enter to stop.");
+                System.Console.ReadLine();
+            }
         }
     }
 }
