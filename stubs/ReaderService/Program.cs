@@ -102,53 +102,56 @@ namespace ReaderService
             }
         }
 
-        // Settings files hold [section] headers and entry=value lines.
-        static string ReadEntry(string path, string section, string entry)
+        // Settings files hold [section] headers and entry=value lines. Finds the entry's line in the
+        // section, or -1, and the line after the section's last entry, or -1 when there is no section.
+        static int FindEntry(List<string> lines, string section, string entry, out int sectionEnd)
         {
             string current = null;
-            foreach (string line in File.Exists(path) ? File.ReadAllLines(path) : new string[0])
-            {
-                string text = line.Trim();
-                if (text.StartsWith("[") && text.EndsWith("]"))
-                    current = text.Substring(1, text.Length - 2).Trim();
-                else if (SameName(current, section) && text.Contains("=") && SameName(text.Substring(0, text.IndexOf('=')).Trim(), entry))
-                    return text.Substring(text.IndexOf('=') + 1);
-            }
-            return "";
-        }
-
-        static void WriteEntry(string path, string section, string entry, string value)
-        {
-            List<string> lines = File.Exists(path) ? File.ReadAllLines(path).ToList() : new List<string>();
-            string current = null;
-            int sectionEnd = -1;
+            sectionEnd = -1;
             for (int i = 0; i < lines.Count; i++)
             {
                 string text = lines[i].Trim();
                 if (text.StartsWith("[") && text.EndsWith("]"))
-                {
                     current = text.Substring(1, text.Length - 2).Trim();
-                    if (SameName(current, section))
-                        sectionEnd = i + 1;
-                }
-                else if (SameName(current, section))
-                {
-                    if (text.Contains("=") && SameName(text.Substring(0, text.IndexOf('=')).Trim(), entry))
-                    {
-                        lines[i] = entry + "=" + value;
-                        File.WriteAllLines(path, lines);
-                        return;
-                    }
-                    if (text.Length > 0)
-                        sectionEnd = i + 1;
-                }
+                else if (!SameName(current, section) || text.Length == 0)
+                    continue;
+                else if (text.Contains("=") && SameName(text.Substring(0, text.IndexOf('=')).Trim(), entry))
+                    return i;
+                if (SameName(current, section))
+                    sectionEnd = i + 1;
             }
-            if (sectionEnd < 0)
+            return -1;
+        }
+
+        static List<string> ReadLines(string path)
+        {
+            return File.Exists(path) ? File.ReadAllLines(path).ToList() : new List<string>();
+        }
+
+        static string ReadEntry(string path, string section, string entry)
+        {
+            List<string> lines = ReadLines(path);
+            int sectionEnd;
+            int found = FindEntry(lines, section, entry, out sectionEnd);
+            return found < 0 ? "" : lines[found].Substring(lines[found].IndexOf('=') + 1);
+        }
+
+        static void WriteEntry(string path, string section, string entry, string value)
+        {
+            List<string> lines = ReadLines(path);
+            int sectionEnd;
+            int found = FindEntry(lines, section, entry, out sectionEnd);
+            if (found >= 0)
+                lines[found] = entry + "=" + value;
+            else
             {
-                lines.Add("[" + section + "]");
-                sectionEnd = lines.Count;
+                if (sectionEnd < 0)
+                {
+                    lines.Add("[" + section + "]");
+                    sectionEnd = lines.Count;
+                }
+                lines.Insert(sectionEnd, entry + "=" + value);
             }
-            lines.Insert(sectionEnd, entry + "=" + value);
             File.WriteAllLines(path, lines);
         }
 

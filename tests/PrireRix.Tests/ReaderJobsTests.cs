@@ -105,12 +105,19 @@ namespace PrireRix.Tests
             }
         }
 
+        // GETs a REST operation of the relay and reads the reader's SOAP text out of its JSON answer.
+        static string Relay(WebClient web, string query)
+        {
+            string answer = web.DownloadString("http://localhost:8000/rest/" + query);
+            return ReturnOf((string)new DataContractJsonSerializer(typeof(string)).ReadObject(
+                new MemoryStream(Encoding.UTF8.GetBytes(answer))));
+        }
+
         [Fact]
         public void RestRelay_AnswersTheReaderSoapTextAsJson()
         {
             using (PyxvitalClient client = Reader())
                 client.SSV_Write("rest-flux", "flux é <&>");
-            DataContractJsonSerializer json = new DataContractJsonSerializer(typeof(string));
             using (WebClient web = new WebClient { Encoding = Encoding.UTF8 })
             {
                 // Several calls in a row: a relay that keeps its connections to the reader stalls.
@@ -118,13 +125,8 @@ namespace PrireRix.Tests
                 // reach the command here; the loop client's test sends one.
                 for (int i = 0; i < 3; i++)
                 {
-                    string command = web.DownloadString("http://localhost:8000/rest/SSV_Command?cmdShow=1&szCommand="
-                        + Uri.EscapeDataString("café <>"));
-                    Assert.Contains("café <>", ReturnOf((string)json.ReadObject(
-                        new MemoryStream(Encoding.UTF8.GetBytes(command)))));
-                    string flux = web.DownloadString("http://localhost:8000/rest/SSV_Read?szFlux=rest-flux");
-                    Assert.Equal("flux é <&>", ReturnOf((string)json.ReadObject(
-                        new MemoryStream(Encoding.UTF8.GetBytes(flux)))));
+                    Assert.Contains("café <>", Relay(web, "SSV_Command?cmdShow=1&szCommand=" + Uri.EscapeDataString("café <>")));
+                    Assert.Equal("flux é <&>", Relay(web, "SSV_Read?szFlux=rest-flux"));
                 }
             }
         }
