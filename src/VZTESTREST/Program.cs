@@ -32,7 +32,7 @@ namespace VZTESTREST
                 "xmlns:SOAP-ENV=" +
                 "\"http://schemas.xmlsoap.org/soap/envelope/\" " +
                 "xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" " +
-                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchemainstance\" " +
+                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" " +
                 "xmlns:SOAP-ENC=" +
                 "\"http://schemas.xmlsoap.org/soap/encoding/\">";
             msg += "<SOAP-ENV:Body SOAP-ENV:encodingStyle=" +
@@ -100,7 +100,7 @@ namespace VZTESTREST
                 "xmlns:SOAP-ENV=" +
                 "\"http://schemas.xmlsoap.org/soap/envelope/\" " +
                 "xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" " +
-                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchemainstance\" " +
+                "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" " +
                 "xmlns:SOAP-ENC=" +
                 "\"http://schemas.xmlsoap.org/soap/encoding/\">";
             msg += "<SOAP-ENV:Body SOAP-ENV:encodingStyle=" +
