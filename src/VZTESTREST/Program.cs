@@ -73,8 +73,7 @@ namespace VZTESTREST
             using (System.IO.StreamReader reader = new System.IO.StreamReader(
                 response.GetResponseStream()))
             {
-                string responseText = reader.ReadToEnd();
-                return responseText;
+                return reader.ReadToEnd();
             }
 
 
@@ -135,8 +134,7 @@ namespace VZTESTREST
             using (System.IO.StreamReader reader = new System.IO.StreamReader(
                 response.GetResponseStream()))
             {
-                string responseText = reader.ReadToEnd();
-                return responseText;
+                return reader.ReadToEnd();
             }
 
 
