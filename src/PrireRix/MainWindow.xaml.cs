@@ -24,7 +24,7 @@ namespace PrireRix
                 info.FileName = @"c:\pyxvital\Pyxvital.exe";
                 info.WorkingDirectory = @"c:\pyxvital\";
                 // Disposing only releases the handle; the started program keeps running.
-                using (Process p = System.Diagnostics.Process.Start(info))
+                using (Process.Start(info))
                 {
                 }
                 // Closing from the constructor ends the app once the reader has been launched.
